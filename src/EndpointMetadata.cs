@@ -7,4 +7,4 @@ namespace FastEndpoints;
 /// </summary>
 internal record EndpointMetadata
     (Func<object> InstanceCreator, IValidator Validator,
-     ServiceBoundEpProp[] ServiceBoundEpProps, EndpointSettings EndpointSettings);
+     ServiceBoundPropCacheEntry[] ServiceBoundEpProps, EndpointSettings EndpointSettings);

@@ -1,0 +1,3 @@
+namespace FastEndpoints;
+
+public class EndpointSettings { }

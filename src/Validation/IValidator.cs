@@ -1,0 +1,3 @@
+namespace FastEndpoints.Validation;
+
+public interface IValidator { }
